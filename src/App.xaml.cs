@@ -1,0 +1,8 @@
+using System.Windows;
+
+namespace UnderscoreSample
+{
+    public partial class App : Application
+    {
+    }
+}
